@@ -434,7 +434,7 @@ namespace Thirteen {
 
         // play the first configuration that beats the pool configuration, then pass the turn on
         public void play(Configuration poolConfiguration) {
-            List<Configuration> possibleHands = possibleHands();
+            List<Configuration> possibleHands = this.possibleHands();
             foreach (Configuration fooConfiguration in possibleHands) {
                 Card fooCard = fooConfiguration.configuration[fooConfiguration.configuration.Count - 1];
                 Card poolCard = null;
