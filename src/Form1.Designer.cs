@@ -80,6 +80,8 @@ namespace Thirteen
             this.player1_11 = new Thirteen.Tile();
             this.player1_12 = new Thirteen.Tile();
             this.player1_13 = new Thirteen.Tile();
+            this.play = new System.Windows.Forms.Button();
+            this.pass = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.player2_1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.player2_2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.player2_3)).BeginInit();
@@ -570,6 +572,7 @@ namespace Thirteen
             this.player1_1.Size = new System.Drawing.Size(56, 76);
             this.player1_1.TabIndex = 52;
             this.player1_1.TabStop = false;
+            this.player1_1.Click += new System.EventHandler(this.tile_Click);
             // 
             // player1_2
             // 
@@ -578,6 +581,7 @@ namespace Thirteen
             this.player1_2.Size = new System.Drawing.Size(56, 76);
             this.player1_2.TabIndex = 53;
             this.player1_2.TabStop = false;
+            this.player1_2.Click += new System.EventHandler(this.tile_Click);
             // 
             // player1_3
             // 
@@ -586,6 +590,7 @@ namespace Thirteen
             this.player1_3.Size = new System.Drawing.Size(56, 76);
             this.player1_3.TabIndex = 54;
             this.player1_3.TabStop = false;
+            this.player1_3.Click += new System.EventHandler(this.tile_Click);
             // 
             // player1_4
             // 
@@ -594,6 +599,7 @@ namespace Thirteen
             this.player1_4.Size = new System.Drawing.Size(56, 76);
             this.player1_4.TabIndex = 55;
             this.player1_4.TabStop = false;
+            this.player1_4.Click += new System.EventHandler(this.tile_Click);
             // 
             // player1_5
             // 
@@ -602,6 +608,7 @@ namespace Thirteen
             this.player1_5.Size = new System.Drawing.Size(56, 76);
             this.player1_5.TabIndex = 56;
             this.player1_5.TabStop = false;
+            this.player1_5.Click += new System.EventHandler(this.tile_Click);
             // 
             // player1_6
             // 
@@ -610,6 +617,7 @@ namespace Thirteen
             this.player1_6.Size = new System.Drawing.Size(56, 76);
             this.player1_6.TabIndex = 57;
             this.player1_6.TabStop = false;
+            this.player1_6.Click += new System.EventHandler(this.tile_Click);
             // 
             // player1_7
             // 
@@ -618,6 +626,7 @@ namespace Thirteen
             this.player1_7.Size = new System.Drawing.Size(56, 76);
             this.player1_7.TabIndex = 58;
             this.player1_7.TabStop = false;
+            this.player1_7.Click += new System.EventHandler(this.tile_Click);
             // 
             // player1_8
             // 
@@ -626,6 +635,7 @@ namespace Thirteen
             this.player1_8.Size = new System.Drawing.Size(56, 76);
             this.player1_8.TabIndex = 59;
             this.player1_8.TabStop = false;
+            this.player1_8.Click += new System.EventHandler(this.tile_Click);
             // 
             // player1_9
             // 
@@ -634,6 +644,7 @@ namespace Thirteen
             this.player1_9.Size = new System.Drawing.Size(56, 76);
             this.player1_9.TabIndex = 60;
             this.player1_9.TabStop = false;
+            this.player1_9.Click += new System.EventHandler(this.tile_Click);
             // 
             // player1_10
             // 
@@ -642,6 +653,7 @@ namespace Thirteen
             this.player1_10.Size = new System.Drawing.Size(56, 76);
             this.player1_10.TabIndex = 61;
             this.player1_10.TabStop = false;
+            this.player1_10.Click += new System.EventHandler(this.tile_Click);
             // 
             // player1_11
             // 
@@ -650,6 +662,7 @@ namespace Thirteen
             this.player1_11.Size = new System.Drawing.Size(56, 76);
             this.player1_11.TabIndex = 62;
             this.player1_11.TabStop = false;
+            this.player1_11.Click += new System.EventHandler(this.tile_Click);
             // 
             // player1_12
             // 
@@ -658,6 +671,7 @@ namespace Thirteen
             this.player1_12.Size = new System.Drawing.Size(56, 76);
             this.player1_12.TabIndex = 63;
             this.player1_12.TabStop = false;
+            this.player1_12.Click += new System.EventHandler(this.tile_Click);
             // 
             // player1_13
             // 
@@ -666,12 +680,35 @@ namespace Thirteen
             this.player1_13.Size = new System.Drawing.Size(56, 76);
             this.player1_13.TabIndex = 64;
             this.player1_13.TabStop = false;
+            this.player1_13.Click += new System.EventHandler(this.tile_Click);
+            // 
+            // play
+            // 
+            this.play.Location = new System.Drawing.Point(12, 524);
+            this.play.Name = "play";
+            this.play.Size = new System.Drawing.Size(75, 23);
+            this.play.TabIndex = 65;
+            this.play.Text = "Play";
+            this.play.UseVisualStyleBackColor = true;
+            this.play.Click += new System.EventHandler(this.play_Click);
+            // 
+            // pass
+            // 
+            this.pass.Location = new System.Drawing.Point(93, 524);
+            this.pass.Name = "pass";
+            this.pass.Size = new System.Drawing.Size(75, 23);
+            this.pass.TabIndex = 66;
+            this.pass.Text = "Pass";
+            this.pass.UseVisualStyleBackColor = true;
+            this.pass.Click += new System.EventHandler(this.pass_Click);
             // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 559);
+            this.Controls.Add(this.pass);
+            this.Controls.Add(this.play);
             this.Controls.Add(this.player1_13);
             this.Controls.Add(this.player1_12);
             this.Controls.Add(this.player1_11);
@@ -874,5 +911,7 @@ namespace Thirteen
         public Thirteen.Tile player1_11;
         public Thirteen.Tile player1_12;
         public Thirteen.Tile player1_13;
+        private System.Windows.Forms.Button play;
+        private System.Windows.Forms.Button pass;
     }
 }
