@@ -82,6 +82,7 @@ namespace Thirteen
             this.player1_13 = new Thirteen.Tile();
             this.play = new System.Windows.Forms.Button();
             this.pass = new System.Windows.Forms.Button();
+            this.about = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.player2_1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.player2_2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.player2_3)).BeginInit();
@@ -702,11 +703,22 @@ namespace Thirteen
             this.pass.UseVisualStyleBackColor = true;
             this.pass.Click += new System.EventHandler(this.pass_Click);
             // 
+            // about
+            // 
+            this.about.Location = new System.Drawing.Point(174, 524);
+            this.about.Name = "about";
+            this.about.Size = new System.Drawing.Size(75, 23);
+            this.about.TabIndex = 67;
+            this.about.Text = "About";
+            this.about.UseVisualStyleBackColor = true;
+            this.about.Click += new System.EventHandler(this.about_Click);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 559);
+            this.Controls.Add(this.about);
             this.Controls.Add(this.pass);
             this.Controls.Add(this.play);
             this.Controls.Add(this.player1_13);
@@ -913,5 +925,6 @@ namespace Thirteen
         public Thirteen.Tile player1_13;
         private System.Windows.Forms.Button play;
         private System.Windows.Forms.Button pass;
+        private System.Windows.Forms.Button about;
     }
 }

@@ -112,5 +112,10 @@ namespace Thirteen
         {
             g1.two.play(pool);
         }
+
+        private void about_Click(object sender, EventArgs e)
+        {
+            new About().ShowDialog();
+        }
     }
 }

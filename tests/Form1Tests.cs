@@ -141,5 +141,12 @@ namespace Thirteen.Tests
             Assert.AreEqual("single", board.pool.type);
             Assert.AreNotEqual("one", board.pool.author);
         }
+
+        [Test]
+        public void aboutLoadsItsTextFromItsResources()
+        {
+            About about = new About();
+            StringAssert.Contains("Tiến lên", about.Controls["richTextBox1"].Text);
+        }
     }
 }
