@@ -111,6 +111,11 @@ namespace Thirteen
                     }
                 }
 
+                // straights take one card of each value, so a pair inside a run does not break them
+                for (int i = fooCardList.Count - 1; i > 0; i--)
+                    if (fooCardList[i].value == fooCardList[i - 1].value)
+                        fooCardList.RemoveAt(i);
+
                 for (int i = 0; i < fooCardList.Count - 2; i++)
                 {
                     if (fooCardList[i].value + 1 == fooCardList[i + 1].value)
@@ -364,6 +369,7 @@ namespace Thirteen
                                                                 }
                 }
 
+                fooCardList = copy(hand);
                 for (int i = 0; i < fooCardList.Count - 5; i++)
                 {
                     if (fooCardList[i].value == fooCardList[i + 1].value)

@@ -111,6 +111,8 @@ namespace Thirteen
                     allPossibleHands.Add(conf);
                 }
             }
+            //straights take one card of each value, so a pair inside a run does not break them
+            hand = cardHandCopy.GroupBy(card => card.value).Select(cards => cards.First()).ToList();
             //add all three card straights
             for (int i = 0; i < hand.Count - 2; i++)
             {
@@ -496,6 +498,7 @@ namespace Thirteen
                     }
                 }
             }
+            hand = cardHandCopy;
             //add all chops
             for (int i = 0; i < hand.Count - 5; i++)
             {

@@ -100,6 +100,8 @@ namespace Thirteen {
                 }
             }
 
+            // straights take one card of each value, so a pair inside a run does not break them
+            hand = copy.GroupBy(card => card.value).Select(cards => cards.First()).ToList();
             // type straight 3 card straight
             for (int i = 0; i < hand.Count - 2; i++) {
                 if (hand[i].value + 1 == hand[i + 1].value) {
@@ -407,6 +409,7 @@ namespace Thirteen {
                     }
                 }
             }
+            hand = copy;
 
             // chop, three pair straight
             for (int i = 0; i < hand.Count - 5; i++) {

@@ -29,7 +29,8 @@ namespace Thirteen
             if(toBeEvaluated[0].value == toBeEvaluated[1].value)
                 if(toBeEvaluated[2].value == toBeEvaluated[3].value)
                     if(toBeEvaluated[4].value == toBeEvaluated[5].value)
-                        return true;
+                        if(toBeEvaluated[0].value + 1 == toBeEvaluated[2].value && toBeEvaluated[2].value + 1 == toBeEvaluated[4].value)
+                            return true;
             return false;
         }
 

@@ -60,6 +60,24 @@ namespace Thirteen.Tests
             Assert.AreEqual("", board.findConfiguration(configuration(5, 1, 5, 2, 6, 1)));
             Assert.AreEqual("", board.findConfiguration(configuration(3, 1, 4, 1, 6, 1, 7, 1)));
             Assert.AreEqual("", board.findConfiguration(configuration(3, 1, 3, 2, 4, 1, 5, 3, 5, 2)));
+            Assert.AreEqual("", board.findConfiguration(configuration(3, 1, 3, 2, 5, 1, 5, 3, 7, 2, 7, 4)));
+        }
+
+        [Test]
+        public void computersFindStraightsOverPairsAndStillFindChops()
+        {
+            Form1 board = new Form1();
+            // 3 3 4 4 5 5, then cards that make no other run
+            int[] hand = { 1, 1, 1, 2, 2, 1, 2, 2, 3, 1, 3, 2, 8, 1, 8, 2, 8, 3, 8, 4, 10, 1, 10, 2, 10, 3 };
+            List<List<Configuration>> found = new List<List<Configuration>> {
+                new ComputerTwo(configuration(hand).configuration, board).possibleHands(),
+                new ComputerThree(configuration(hand).configuration, board).possibleHands(),
+                new ComputerFour(configuration(hand).configuration, board).possibleHands() };
+            foreach (List<Configuration> possible in found)
+            {
+                Assert.IsTrue(possible.Exists(c => board.findConfiguration(c) == "3 card straight"));
+                Assert.IsTrue(possible.Exists(c => board.findConfiguration(c) == "chop"));
+            }
         }
 
         [Test]
